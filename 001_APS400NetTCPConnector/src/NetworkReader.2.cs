@@ -10,7 +10,6 @@
  */
 using System;
 using System.IO.Ports;
-using TF.XmlLoadSave;
 using System.Net.Sockets;
 
 

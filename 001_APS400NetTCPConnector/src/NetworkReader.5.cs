@@ -8,7 +8,6 @@
  * one another.
  */
 using System.Net.Sockets;
-using SelroLia.ExtensionMethods;
 
 
 namespace APS400.Net.TCPConnector

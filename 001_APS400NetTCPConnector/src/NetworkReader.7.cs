@@ -10,15 +10,6 @@
 namespace APS400.Net.TCPConnector
 {
     using System.Net.Sockets;
-    using BasicEntitys;
-    using CFR;
-    using CustomerExtensions;
-    using DeviceIdentification;
-    using HardwareDriver;
-    using Logger;
-    using QueryTypes;
-    using QueryTypes.Data;
-    using Serialization.TF;
 
     public partial class NetworkReader
     {

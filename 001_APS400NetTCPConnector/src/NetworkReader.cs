@@ -170,11 +170,11 @@ namespace APS400.Net.TCPConnector
         /// <summary>
         /// Sends the whole cache to the reader, one frame per byte, and relies on WriteConfigByte
         /// to drop bytes that are not public or not valid for the firmware. Below major version 3
-        /// only addresses 0–35 are tried. From version 3 on, every index of the array is tried.
+        /// only addresses 0–36 are tried. From version 3 on, every index of the array is tried.
         /// </summary>
         public void WriteConfigBytes()
         {
-            int delkaZaApiVerze_2_82 = 36;
+            int delkaZaApiVerze_2_82 = 37;
             if (FirmwareVersionMajor >= 0x03)
             {
                 delkaZaApiVerze_2_82 = _configBytes.Length;
@@ -452,17 +452,34 @@ namespace APS400.Net.TCPConnector
         }
 
         /// <summary>
+        /// Sends a firmware file to the reader; see UploadFile.
+        /// </summary>
+        public void UploadFirmware(string fileName, byte[] data)
+        {
+            UploadFile(fileName, data, FTDestinations.Firmware);
+        }
+
+        /// <summary>
+        /// Sends a licence file to the reader the same way; a reader that refuses it answers with
+        /// kind 2, which raises LicenseUpgradeRejected.
+        /// </summary>
+        public void UploadLicense(string fileName, byte[] data)
+        {
+            UploadFile(fileName, data, FTDestinations.License);
+        }
+
+        /// <summary>
         /// Sends each request the transaction produces as one frame of address, request length, 249
         /// and the request bytes, stopping when the transaction returns an empty request. The
         /// length byte is the request's length cast to byte, so each request must stay under 256
         /// bytes to be counted correctly.
         /// </summary>
-        public void UploadFirmware(string fileName, byte[] data)
+        void UploadFile(string fileName, byte[] data, FTDestinations destination)
         {
             if (CheckFileName(fileName) == false)
                 throw new Exception("Invalid file name.");
 
-            FTTransaction ft = new FTTransaction(FTTransactionTypes.FileWrite, data, fileName, FTDestinations.Firmware);
+            FTTransaction ft = new FTTransaction(FTTransactionTypes.FileWrite, data, fileName, destination);
             byte[] messageData = ft.GetRequest();
 
             int partCount = 0;
@@ -593,9 +610,9 @@ namespace APS400.Net.TCPConnector
         }
 
         /// <summary>
-        /// Byte 30: a value not defined in the enum reads as LSB32Bits, while the setter stores any
+        /// Byte 30: a value not defined in the enum reads as _32_Bits_LSB, while the setter stores any
         /// value cast to byte without checking. Bytes 31 and 32 below follow the same rule, with
-        /// fallbacks LSB56Bits and MSB56Bits.
+        /// fallbacks _56_Bits_LSB and _56_Bits_MSB.
         /// </summary>
         public RFID_1356bit_UID_Formats RFID_32bitUID_Format
         {
@@ -607,7 +624,7 @@ namespace APS400.Net.TCPConnector
                 }
                 else
                 {
-                    return RFID_1356bit_UID_Formats.LSB32Bits;
+                    return RFID_1356bit_UID_Formats._32_Bits_LSB;
                 }
             }
             set
@@ -626,7 +643,7 @@ namespace APS400.Net.TCPConnector
                 }
                 else
                 {
-                    return RFID_1356bit_UID_Formats.LSB56Bits;
+                    return RFID_1356bit_UID_Formats._56_Bits_LSB;
                 }
             }
             set
@@ -645,7 +662,7 @@ namespace APS400.Net.TCPConnector
                 }
                 else
                 {
-                    return RFID_1356bit_UID_Formats.MSB56Bits;
+                    return RFID_1356bit_UID_Formats._56_Bits_MSB;
                 }
             }
             set

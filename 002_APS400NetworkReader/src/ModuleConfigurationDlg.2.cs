@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Generic;
-using RALLARIO.Winform.Utils;
-using RALLARIO.Winform.Configuration;
-using RALLARIO.Winform.Controls;
-using RALLARIO.Winform.Translations;
+using TF.Winform.Utils;
+using TF.Winform.Configuration;
+using TF.Winform.Controls;
+using TF.Winform.Translations;
 using System.Windows.Forms;
 using APS400.Net.TCPConnector;
-using RALLARIO.FirmwareTools;
 
 namespace APS400.NetworkReader
 {
@@ -1005,13 +1004,13 @@ namespace APS400.NetworkReader
 
 	                // Each box is checked only when all bits of its flag are set in
 	                // PowersaveSetting.
-	                checkBoxPwsKeypadBacklight.Checked = ((value.PowersaveSetting & NetworkReader.PWS_Settings.KeypadBacklight) == NetworkReader.PWS_Settings.KeypadBacklight);
-	                checkBoxPwsKeypadFunction.Checked = ((value.PowersaveSetting & NetworkReader.PWS_Settings.KeypadFunction) == NetworkReader.PWS_Settings.KeypadFunction);
-	                checkBoxPwsReader125kHz.Checked = ((value.PowersaveSetting & NetworkReader.PWS_Settings.Reader125kHz) == NetworkReader.PWS_Settings.Reader125kHz);
-	                checkBoxPwsReader1356MHz.Checked = ((value.PowersaveSetting & NetworkReader.PWS_Settings.Reader1356MHz) == NetworkReader.PWS_Settings.Reader1356MHz);
-	                checkBoxPwsLogoBacklight.Checked = ((value.PowersaveSetting & NetworkReader.PWS_Settings.ROLOBacklight) == NetworkReader.PWS_Settings.ROLOBacklight);
-	                checkBoxPwsLockKeyBacklight.Checked = ((value.PowersaveSetting & NetworkReader.PWS_Settings.LockKeyBacklight) == NetworkReader.PWS_Settings.LockKeyBacklight);
-	                checkBoxPwsLedbar.Checked = ((value.PowersaveSetting & NetworkReader.PWS_Settings.StatusLEDs) == NetworkReader.PWS_Settings.StatusLEDs);
+	                checkBoxPwsKeypadBacklight.Checked = ((value.PowersaveSetting & NetworkReader.PowersaveSettings.Powersave_KeyIllu) == NetworkReader.PowersaveSettings.Powersave_KeyIllu);
+	                checkBoxPwsKeypadFunction.Checked = ((value.PowersaveSetting & NetworkReader.PowersaveSettings.Powersave_HandsetFunction) == NetworkReader.PowersaveSettings.Powersave_HandsetFunction);
+	                checkBoxPwsReader125kHz.Checked = ((value.PowersaveSetting & NetworkReader.PowersaveSettings.Powersave_125kHz) == NetworkReader.PowersaveSettings.Powersave_125kHz);
+	                checkBoxPwsReader1356MHz.Checked = ((value.PowersaveSetting & NetworkReader.PowersaveSettings.Powersave_1356MHz) == NetworkReader.PowersaveSettings.Powersave_1356MHz);
+	                checkBoxPwsLogoBacklight.Checked = ((value.PowersaveSetting & NetworkReader.PowersaveSettings.Powersave_LogoIllu) == NetworkReader.PowersaveSettings.Powersave_LogoIllu);
+	                checkBoxPwsLockKeyBacklight.Checked = ((value.PowersaveSetting & NetworkReader.PowersaveSettings.Powersave_LockKey) == NetworkReader.PowersaveSettings.Powersave_LockKey);
+	                checkBoxPwsLedbar.Checked = ((value.PowersaveSetting & NetworkReader.PowersaveSettings.Powersave_LEDBar) == NetworkReader.PowersaveSettings.Powersave_LEDBar);
 
 	                // A timeout beyond the combo's item list shows as index 0 instead of throwing.
 	                if ((int)value.PowersaveTimeout < comboBoxPwsIdleTime.Items.Count)
@@ -1024,10 +1023,10 @@ namespace APS400.NetworkReader
 	                }
 
 	                // Each wakeup box is checked only when all bits of its trigger flag are set.
-	                checkBoxPwsMediaDetected.Checked =          ((value.WakeupTrigger & NetworkReader.PWS_Wakeup_Triggers.MediaDetected) == NetworkReader.PWS_Wakeup_Triggers.MediaDetected);
-	                checkBoxPwsKeyPressed.Checked =             ((value.WakeupTrigger & NetworkReader.PWS_Wakeup_Triggers.KeyPressed) == NetworkReader.PWS_Wakeup_Triggers.KeyPressed);
-	                checkBoxPwsWiegandMedia.Checked =           ((value.WakeupTrigger & NetworkReader.PWS_Wakeup_Triggers.WiegandMedia) == NetworkReader.PWS_Wakeup_Triggers.WiegandMedia);
-	                checkBoxPwsWiegandKeyPressed.Checked =      ((value.WakeupTrigger & NetworkReader.PWS_Wakeup_Triggers.WiegandKeyPressed) == NetworkReader.PWS_Wakeup_Triggers.WiegandKeyPressed);
+	                checkBoxPwsMediaDetected.Checked =          ((value.WakeupTrigger & NetworkReader.WakeupTriggers.Wakeup_MediaDetected) == NetworkReader.WakeupTriggers.Wakeup_MediaDetected);
+	                checkBoxPwsKeyPressed.Checked =             ((value.WakeupTrigger & NetworkReader.WakeupTriggers.Wakeup_KeyPressed) == NetworkReader.WakeupTriggers.Wakeup_KeyPressed);
+	                checkBoxPwsWiegandMedia.Checked =           ((value.WakeupTrigger & NetworkReader.WakeupTriggers.Wakeup_WiegandMedia) == NetworkReader.WakeupTriggers.Wakeup_WiegandMedia);
+	                checkBoxPwsWiegandKeyPressed.Checked =      ((value.WakeupTrigger & NetworkReader.WakeupTriggers.Wakeup_WiegandKeys) == NetworkReader.WakeupTriggers.Wakeup_WiegandKeys);
 	            
 	                comboBoxAlsSensitivity.SelectedIndex = (int)value.AlsSensitivitySetting;
 	            }

@@ -7,10 +7,10 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using APS400.Net.TCPConnector;
-using TF.FirmwareTools;
 
 namespace APS400.NetworkReader
 {
+    using NetworkReader = APS400.Net.TCPConnector.NetworkReader;
     public partial class SetHWAddressDlg : Form, TF.Winform.Translations.ITranslatable
     {
         private ulong _code;
@@ -120,7 +120,7 @@ namespace APS400.NetworkReader
             sectionItems.Add(textBoxConfirmationCardId.Name, textBoxConfirmationCardId.Text);
             // Saved as eight hex digits of _sn, which Load parses back with HexNumber.
             sectionItems.Add("SerialNumber", _sn.ToString("X8"));
-            if ( radioButtonConfirmationID.Checked )
+            if ( radioButtonSerialNumber.Checked )
             {
                 _lastCheckBox = 0;
             }
