@@ -88,7 +88,7 @@ namespace APS400.NetworkReader
 
     private void buttonHelp_Click(object sender, EventArgs e)
     {
-      var helpFileToOpen = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\" + DiaText.UsersGuideFileName;
+      var helpFileToOpen = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), DiaText.UsersGuideFileName);
       try
       {
         // Any failure to start the file is caught and reported in a message box.

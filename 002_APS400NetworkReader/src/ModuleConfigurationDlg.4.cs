@@ -610,7 +610,7 @@ namespace APS400.NetworkReader
         /// </summary>
         private void buttonHelp_Click(object sender, EventArgs e)
         {
-            string file = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\" + DiaText.UsersGuideFileName;
+            string file = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), DiaText.UsersGuideFileName);
 
             try
             {
