@@ -49,8 +49,8 @@ namespace APS400.Net.TCPConnector
 
         /// <summary>
         /// Sent with every reader command: when true the controller passes the reader's reply
-        /// back. Configuration requests set it, and it is set before a reader that comes online
-        /// is asked its version; display and beep commands need no reply.
+        /// back. Configuration and version requests set it; display and beep commands need no
+        /// reply.
         /// </summary>
         public bool RegisterNetworkReadersResponses { get; set; }
 
@@ -120,7 +120,6 @@ namespace APS400.Net.TCPConnector
             {
                 case 1:
                     reader.SetCommunicationStatus(NetworkReader.NetworkCommunicationStatuses.Online);
-                    RegisterNetworkReadersResponses = true;
                     reader.ReadFirmwareVersion();
                     if (NetworkReaderOnline != null)
                         NetworkReaderOnline(this, reader);

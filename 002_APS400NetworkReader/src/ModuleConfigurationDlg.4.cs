@@ -345,6 +345,7 @@ namespace APS400.NetworkReader
                 _reader.RFID_56bitUID_Format = ((KeyValuePair<NetworkReader.RFID_1356bit_UID_Formats, string>)dualReaderNfcRfid56BitComboBox.SelectedItem).Key;
                 _reader.NFC_TFMobileID_Format = ((KeyValuePair<NetworkReader.RFID_1356bit_UID_Formats, string>)dualReaderNfcTfMobileIdComboBox.SelectedItem).Key;
             }
+            DialogResult = DialogResult.OK;
         }
 
         /// <summary>

@@ -47,9 +47,16 @@ namespace TF.Winform.Configuration
       {
         section.Add(new XElement("item", new XAttribute("name", key), items[key]));
       }
-      string fileName = UserFile("settings.xml");
-      Directory.CreateDirectory(Path.GetDirectoryName(fileName));
-      document.Save(fileName);
+      SaveUserFile(document, "settings.xml");
+    }
+
+    /// <summary>
+    /// Writes an XML file of the user, creating the program's folder when needed.
+    /// </summary>
+    internal static void SaveUserFile(XDocument document, string fileName)
+    {
+      Directory.CreateDirectory(Path.GetDirectoryName(UserFile(fileName)));
+      document.Save(UserFile(fileName));
     }
 
     /// <summary>
@@ -63,41 +70,49 @@ namespace TF.Winform.Configuration
 
     private static XDocument Load()
     {
-      string fileName = UserFile("settings.xml");
+      return LoadUserFile("settings.xml", "settings");
+    }
+
+    /// <summary>
+    /// Reads an XML file of the user; a missing or unreadable file is started afresh.
+    /// </summary>
+    internal static XDocument LoadUserFile(string fileName, string rootName)
+    {
       try
       {
-        if (File.Exists(fileName))
+        if (File.Exists(UserFile(fileName)))
         {
-          return XDocument.Load(fileName);
+          return XDocument.Load(UserFile(fileName));
         }
       }
       catch (XmlException)
       {
-        // An unreadable file is started afresh.
       }
-      return new XDocument(new XElement("settings"));
+      return new XDocument(new XElement(rootName));
     }
 
     private static XElement Section(XDocument document, Form form, string name, bool create)
     {
-      string type = form.GetType().FullName;
-      XElement formElement = document.Root.Elements("form").FirstOrDefault(e => (string)e.Attribute("type") == type);
-      if (formElement == null)
+      return Child(Child(document.Root, "form", "type", form.GetType().FullName, create), "section", "name", name, create);
+    }
+
+    /// <summary>
+    /// The child element of that name whose key attribute has the value, added when create is
+    /// set; null when there is none, or no parent.
+    /// </summary>
+    internal static XElement Child(XElement parent, string element, string attribute, string value, bool create)
+    {
+      if (parent == null)
       {
-        if (!create)
-        {
-          return null;
-        }
-        formElement = new XElement("form", new XAttribute("type", type));
-        document.Root.Add(formElement);
+        return null;
       }
-      XElement section = formElement.Elements("section").FirstOrDefault(e => (string)e.Attribute("name") == name);
-      if (section == null && create)
+      XElement child = parent.Elements(element).FirstOrDefault(e => (string)e.Attribute(attribute) == value);
+      if (child == null && create)
       {
-        section = new XElement("section", new XAttribute("name", name));
-        formElement.Add(section);
+        child = new XElement(element, new XAttribute(attribute, value));
+        parent.Add(child);
       }
-      return section;
+      return child;
     }
   }
 }

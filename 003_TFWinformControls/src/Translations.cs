@@ -8,11 +8,9 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Xml;
 using System.Xml.Linq;
 using TF.Winform.Configuration;
 
@@ -172,17 +170,10 @@ namespace TF.Winform.Translations
         {
           if (text.Value != names[text.Key])
           {
-            XElement old = element.Elements("text").FirstOrDefault(e => (string)e.Attribute("name") == text.Key);
-            if (old != null)
-            {
-              old.Remove();
-            }
-            element.Add(new XElement("text", new XAttribute("name", text.Key), text.Value));
+            ConfigurationXml.Child(element, "text", "name", text.Key, true).Value = text.Value;
           }
         }
-        string fileName = ConfigurationXml.UserFile("translations.xml");
-        Directory.CreateDirectory(Path.GetDirectoryName(fileName));
-        _document.Save(fileName);
+        ConfigurationXml.SaveUserFile(_document, "translations.xml");
       }
       form.LoadStrings();
     }
@@ -250,38 +241,10 @@ namespace TF.Winform.Translations
     {
       if (_document == null)
       {
-        string fileName = ConfigurationXml.UserFile("translations.xml");
-        try
-        {
-          _document = File.Exists(fileName) ? XDocument.Load(fileName) : null;
-        }
-        catch (XmlException)
-        {
-          _document = null;
-        }
-        if (_document == null)
-        {
-          _document = new XDocument(new XElement("translations"));
-        }
+        _document = ConfigurationXml.LoadUserFile("translations.xml", "translations");
       }
-      string language = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
-      XElement languageElement = _document.Root.Elements("language").FirstOrDefault(e => (string)e.Attribute("code") == language);
-      if (languageElement == null)
-      {
-        if (!create)
-        {
-          return null;
-        }
-        languageElement = new XElement("language", new XAttribute("code", language));
-        _document.Root.Add(languageElement);
-      }
-      XElement form = languageElement.Elements("form").FirstOrDefault(e => (string)e.Attribute("type") == type.FullName);
-      if (form == null && create)
-      {
-        form = new XElement("form", new XAttribute("type", type.FullName));
-        languageElement.Add(form);
-      }
-      return form;
+      XElement language = ConfigurationXml.Child(_document.Root, "language", "code", CultureInfo.CurrentUICulture.TwoLetterISOLanguageName, create);
+      return ConfigurationXml.Child(language, "form", "type", type.FullName, create);
     }
   }
 

@@ -3,9 +3,9 @@
  * Listens on 127.0.0.1 and answers the frames described in
  * 001_APS400NetTCPConnector/src/TCPConnector.cs as a system controller with the readers named on
  * its command line would. Each reader holds 128 configuration bytes (identity bytes 0-7 from the
- * command line, byte 36 = 1, byte 110 = 0xFF, the rest 0); every reply is computed from that
- * state, and every command received is logged on one line of stdout. Stop it with Ctrl+C or by
- * killing its process.
+ * command line, byte 12 = 2 (Wiegand interface: external reader), byte 36 = 1, byte 110 = 0xFF,
+ * the rest 0); every reply is computed from that state, and every command received is logged on
+ * one line of stdout. Stop it with Ctrl+C or by killing its process.
  *
  * Command line: port [--controller-fw N] [--files DIR] reader...
  *   reader = address:subtype:fw:serial[:cap6[:cap7]][:card=HEX]
@@ -152,6 +152,7 @@ namespace APS400ControllerStandIn
                 else
                     throw new FormatException("reader '" + text + "': unexpected field " + f[i]);
             }
+            r.Bytes[12] = 2;
             r.Bytes[36] = 1;
             r.Bytes[110] = 0xFF;
             return r;
