@@ -22,6 +22,7 @@ namespace APS400.NetworkReader
     private readonly int _port;
     private readonly Label labelConnectionStatus = new Label();
     private readonly FlowLayoutPanel panelReaders = new FlowLayoutPanel();
+    private int _transferSteps;
 
     /// <summary>
     /// Creates the window for the controller at args[0] (default 127.0.0.1), port args[1]
@@ -130,6 +131,7 @@ namespace APS400.NetworkReader
       {
         if (dlg.ShowDialog(this) != DialogResult.OK)
           return;
+        _transferSteps = 0;
         try
         {
           if (license)
@@ -143,8 +145,6 @@ namespace APS400.NetworkReader
         }
       }
     }
-
-    private int _transferSteps;
 
     /// <summary>
     /// Shows each file-transfer step in the status line; callable from the receive thread.
