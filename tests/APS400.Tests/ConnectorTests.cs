@@ -147,5 +147,33 @@ namespace APS400.Tests
             reader.UploadLicense("KEY.LIC", data);
             Assert.True(StandIn.WaitFor(() => rejected == 1));
         }
+
+        [Fact]
+        public void DisplayBeepAndFactoryCommandsReachTheReader()
+        {
+            NetworkReader reader = _standIn.Connect(2).NetworkReaders[1];
+            int before = _standIn.Log.Length;
+            reader.PrintText(10, 20, "Hello");
+            reader.DrawBackground();
+            reader.DrawBackground("BG.BMP");
+            reader.DefaultScreen(1500);
+            reader.DoBeep(NetworkReader.BeepTypes.Double);
+            reader.WriteFactoryConfigBytes(new byte[] { 0x27, 0, 0xA1 });
+            reader.Test30();
+            // Of bytes 32-126, firmware 3.01 takes only these, each written with its own index.
+            int[] taken = { 32, 100, 101, 103, 106, 107, 109, 110, 111, 112 };
+            string[] expected = new[]
+            {
+                "print text 'Hello' at 10,20",
+                "draw background (default)",
+                "draw background 'BG.BMP'",
+                "default screen after 1500 ms",
+                "beep 3",
+                "factory write of 3 byte(s) from byte 0: 27-00-A1",
+            }.Concat(taken.Select(i => string.Format("write byte {0} = {0:X2}", i))).ToArray();
+            Func<string[]> sent = () => _standIn.Log.Skip(before).Where(l => l.StartsWith("reader 02: ")).Select(l => l.Substring(11)).ToArray();
+            Assert.True(StandIn.WaitFor(() => sent().Length >= expected.Length));
+            Assert.Equal(expected, sent());
+        }
     }
 }
