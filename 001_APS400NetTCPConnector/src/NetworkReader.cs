@@ -196,7 +196,7 @@ namespace APS400.Net.TCPConnector
             {
                 byte[] buffer = new byte[data.Length + 4];
                 buffer[0] = _hwAddress;
-                buffer[1] = (byte)(data.Length + 2);
+                buffer[1] = (byte)(data.Length + 1);
                 buffer[2] = 249;
                 buffer[3] = 2;
                 for (int i = 0; i < data.Length; i++)

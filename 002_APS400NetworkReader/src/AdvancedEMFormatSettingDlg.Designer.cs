@@ -78,7 +78,7 @@ namespace APS400.NetworkReader
       // 
       this.checkBoxSingleByteNibblesMirroring.AutoSize = true;
       this.checkBoxSingleByteNibblesMirroring.Dock = System.Windows.Forms.DockStyle.Top;
-      this.checkBoxSingleByteNibblesMirroring.Location = new System.Drawing.Point(8, 8);
+      this.checkBoxSingleByteNibblesMirroring.Location = new System.Drawing.Point(8, 92);
       this.checkBoxSingleByteNibblesMirroring.Name = "checkBoxSingleByteNibblesMirroring";
       this.checkBoxSingleByteNibblesMirroring.Size = new System.Drawing.Size(299, 21);
       this.checkBoxSingleByteNibblesMirroring.TabIndex = 4;
@@ -100,7 +100,7 @@ namespace APS400.NetworkReader
       // 
       this.checkBoxEMSingleNibbleBitsMirroring.AutoSize = true;
       this.checkBoxEMSingleNibbleBitsMirroring.Dock = System.Windows.Forms.DockStyle.Top;
-      this.checkBoxEMSingleNibbleBitsMirroring.Location = new System.Drawing.Point(8, 92);
+      this.checkBoxEMSingleNibbleBitsMirroring.Location = new System.Drawing.Point(8, 8);
       this.checkBoxEMSingleNibbleBitsMirroring.Name = "checkBoxEMSingleNibbleBitsMirroring";
       this.checkBoxEMSingleNibbleBitsMirroring.Size = new System.Drawing.Size(299, 21);
       this.checkBoxEMSingleNibbleBitsMirroring.TabIndex = 0;
@@ -163,11 +163,11 @@ namespace APS400.NetworkReader
       this.Controls.Add(this.buttonOK);
       this.Controls.Add(this.checkBoxCrosspointCodeInterpretationDisabled);
       this.Controls.Add(this.labelEMSingleByteNibblesMirroringExample);
-      this.Controls.Add(this.checkBoxEMSingleNibbleBitsMirroring);
+      this.Controls.Add(this.checkBoxSingleByteNibblesMirroring);
       this.Controls.Add(this.labelEMBytesMirroringExample);
       this.Controls.Add(this.checkBoxEMBytesMirroring);
       this.Controls.Add(this.labelEMSingleNibbleBytesMirroringExample);
-      this.Controls.Add(this.checkBoxSingleByteNibblesMirroring);
+      this.Controls.Add(this.checkBoxEMSingleNibbleBitsMirroring);
       this.Font = new System.Drawing.Font("Segoe UI", 9.75F);
       this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
       this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));

@@ -139,9 +139,9 @@ namespace APS400.NetworkReader
 
 			//RFID Reader
 
-			object dualReaderNfcStoreRfid32BitComboBoxSelectedItem = dualReaderNfcRfid32BitComboBox.SelectedItem;
-			object dualReaderNfcStoreRfid56BitComboBoxSelectedItem = dualReaderNfcRfid56BitComboBox.SelectedItem;
-			object dualReaderNfcStoreTFMobileIdBoxSelectedItem = dualReaderNfcRfid56BitComboBox.SelectedItem;
+			object dualReaderNfcStoreRfid32BitComboBoxSelectedItem = dualReaderNfcRfid32BitComboBox.SelectedValue;
+			object dualReaderNfcStoreRfid56BitComboBoxSelectedItem = dualReaderNfcRfid56BitComboBox.SelectedValue;
+			object dualReaderNfcStoreTFMobileIdBoxSelectedItem = dualReaderNfcTfMobileIdComboBox.SelectedValue;
 
 			Dictionary<NetworkReader.RFID_1356bit_UID_Formats, string> dualReaderNfcRfidDataSource = new Dictionary<NetworkReader.RFID_1356bit_UID_Formats, string>();
 			Dictionary<NetworkReader.RFID_1356bit_UID_Formats, string> dualReaderNfcRfidDataSource56Bit = new Dictionary<NetworkReader.RFID_1356bit_UID_Formats, string>();

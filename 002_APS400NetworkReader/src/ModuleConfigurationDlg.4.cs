@@ -388,6 +388,8 @@ namespace APS400.NetworkReader
                         e.DrawBackground();
                         e.DrawFocusRectangle();
                         e.Graphics.DrawString(wiegandOperatingModeComboBox.Items[e.Index].ToString(), e.Font, brush, e.Bounds.X, e.Bounds.Y);
+                        brush.Dispose();
+                        pen.Dispose();
                     }
                     else
                     {
@@ -396,6 +398,8 @@ namespace APS400.NetworkReader
                         e.DrawBackground();
                         e.DrawFocusRectangle();
                         e.Graphics.DrawString(wiegandOperatingModeComboBox.Items[e.Index].ToString(), e.Font, brush, e.Bounds.X, e.Bounds.Y);
+                        brush.Dispose();
+                        pen.Dispose();
                     }
                 }
                 else
@@ -405,6 +409,8 @@ namespace APS400.NetworkReader
                     Pen pen = new Pen(SystemColors.InactiveCaptionText);
                     Brush brush = new SolidBrush(SystemColors.GrayText);
                     e.Graphics.DrawString(wiegandOperatingModeComboBox.Items[e.Index].ToString(), e.Font, brush, e.Bounds.X, e.Bounds.Y);
+                    brush.Dispose();
+                    pen.Dispose();
                 }
             }
         }
@@ -816,11 +822,9 @@ namespace APS400.NetworkReader
                                 labelIOPort3Function.Text = rsIO3FunctionEntryExternalMode_BeepControl;
                             }
                         }
-
                         // For desko_3_NFC the label is set in the block above and is not touched
-                        // here. That hardware falls into the HasInput3 branch below, which may
-                        // replace the text.
-                        if (_reader.HardwareType == NetworkReader.HardwareTypes.aperio_AH30 ||
+                        // here.
+                        else if (_reader.HardwareType == NetworkReader.HardwareTypes.aperio_AH30 ||
                             _reader.HardwareType == NetworkReader.HardwareTypes.aperio_AH30_SE ||
                             _reader.HardwareType == NetworkReader.HardwareTypes.aperio_AH40 ||
                             _reader.HardwareType == NetworkReader.HardwareTypes.aperio_AH40_SE ||

@@ -143,11 +143,12 @@ namespace APS400.NetworkReader
             dlg._sn = serialNumber;
             dlg.radioButtonSerialNumber.Checked = true;
             // ShowDialog blocks until the form closes, and then the handlers are detached so
-            // connector events no longer reach the closed form.
+            // connector events no longer reach the closed form, which is then disposed.
             dlg.ShowDialog();
             dlg._connector.NetworkReaderDisconnected -= dlg._connector_NetworkReaderDisconnected;
             dlg._connector.NetworkReaderLost -= dlg._connector_NetworkReaderLost;
             dlg._connector.NetworkReaderOnline -= dlg._connector_NetworkReaderOnline;
+            dlg.Dispose();
         }
 
         public static void SetAddress(SystemConnector connector, byte hwAddress)
@@ -168,6 +169,7 @@ namespace APS400.NetworkReader
             dlg._connector.NetworkReaderDisconnected -= dlg._connector_NetworkReaderDisconnected;
             dlg._connector.NetworkReaderLost -= dlg._connector_NetworkReaderLost;
             dlg._connector.NetworkReaderOnline -= dlg._connector_NetworkReaderOnline;
+            dlg.Dispose();
         }
         
         public static void SetAddress(SystemConnector connector, uint serialNumber, byte hwAddress)
@@ -198,6 +200,7 @@ namespace APS400.NetworkReader
             dlg._connector.NetworkReaderDisconnected -= dlg._connector_NetworkReaderDisconnected;
             dlg._connector.NetworkReaderLost -= dlg._connector_NetworkReaderLost;
             dlg._connector.NetworkReaderOnline -= dlg._connector_NetworkReaderOnline;
+            dlg.Dispose();
         }
         
         private void _connector_NetworkReaderOnline(object sender, NetworkReader reader)

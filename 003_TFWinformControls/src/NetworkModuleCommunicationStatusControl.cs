@@ -433,6 +433,11 @@ namespace TF.Winform.Controls
 
     protected override void Dispose(bool disposing)
     {
+      // The reader outlives the control: unhooking it stops its events reaching a disposed control.
+      if (disposing)
+      {
+        Reader = null;
+      }
       if (disposing && (components != null))
       {
         components.Dispose();
@@ -460,7 +465,7 @@ namespace TF.Winform.Controls
       // labelNetworkModuleHWAddress
       // 
       this.labelNetworkModuleHWAddress.ContextMenuStrip = this.contextMenuStrip1;
-      this.labelNetworkModuleHWAddress.Cursor = Cursors.Hand;
+      this.labelNetworkModuleHWAddress.Cursor = Cursors.Default;
       this.labelNetworkModuleHWAddress.Dock = DockStyle.Fill;
       this.labelNetworkModuleHWAddress.ForeColor = Color.LightSlateGray;
       this.labelNetworkModuleHWAddress.ImageAlign = ContentAlignment.MiddleRight;

@@ -19,8 +19,9 @@
  *   --controller-fw  the controller's firmware version (default 230)
  *   --files          the folder received files are written to, under their names (default: .)
  *
- * Behaviour: a new connection gets an online report for each connected reader. A reader answers
- * a command only when its register byte is 1. Byte writes go into its bytes (ack kind 1);
+ * Behaviour: a new connection gets an online report for each connected reader. A reader drops a
+ * command whose count byte is not the number of bytes after its class, and answers a command
+ * only when its register byte is 1. Byte writes go into its bytes (ack kind 1);
  * factory writes store their data from byte 0 (ack kind 1); display and beep commands are logged
  * and acknowledged (kind 1). A file announcement opens a transfer; each step is answered with
  * kind 250 {2, 0}, or {2, 1} when it does not fit; the whole file is written to --files. A licence
@@ -292,6 +293,11 @@ namespace APS400ControllerStandIn
             if (r == null || !r.Connected)
             {
                 Log(who + "not online, command {0} {1} dropped", cls, cmd);
+                return;
+            }
+            if (b[3] != b.Length - 5)
+            {
+                Log(who + "count {0} does not match the {1} byte(s) after the class, command {2} {3} dropped", b[3], b.Length - 5, cls, cmd);
                 return;
             }
             byte[] answer = null;

@@ -1,7 +1,8 @@
 /*
  * The module configuration dialog as MainWindow uses it, on readers read from the stand-in:
  * stored settings come back unchanged through OK, a bad Wiegand bit range is refused, changed
- * settings reach the reader and show again, and the advanced EM dialog's choices are kept.
+ * settings reach the reader and show again, the advanced EM dialog's choices are kept beside their
+ * examples, and NFC formats chosen survive a translation edit.
  */
 using System;
 using System.Collections.Generic;
@@ -299,12 +300,16 @@ namespace APS400.Tests
                 SystemConnector connector = standIn.Connect(1);
                 NetworkReader reader = connector.NetworkReaders[0];
                 bool linkEnabled = false;
+                string[] examples = null;
                 DialogResult result = Configure(reader, d =>
                 {
                     LinkLabel link = Ui.Get<LinkLabel>(d, "linkLabelEMAdvancedSetting");
                     linkEnabled = link.Enabled;
                     Ui.WhenOpen("AdvancedEMFormatSettingDlg", em =>
                     {
+                        // The example shown right below each mirroring choice.
+                        examples = new[] { "checkBoxEMSingleNibbleBitsMirroring", "checkBoxEMBytesMirroring", "checkBoxSingleByteNibblesMirroring" }
+                            .Select(name => em.Controls.Cast<Control>().Single(c => c.Top == Ui.Get<CheckBox>(em, name).Bottom).Text).ToArray();
                         Ui.Get<CheckBox>(em, "checkBoxEMBytesMirroring").Checked = true;
                         Ui.Get<CheckBox>(em, "checkBoxCrosspointCodeInterpretationDisabled").Checked = false;
                         Ui.Get<Button>(em, "buttonOK").PerformClick();
@@ -313,9 +318,37 @@ namespace APS400.Tests
                     PressOk(d);
                 });
                 Assert.True(linkEnabled);
+                Assert.Equal(new[] { "(000000010412D123 > 000000080284B84C)", "(000000010412D123 > 00000023D1120401)", "(000000010412D123 -> 0000001040211D32)" }, examples);
                 Assert.Equal(DialogResult.OK, result);
                 Assert.True(reader.EMBytesMirroring && reader.EMCrosspointCodeInterpretationEnabled);
                 Assert.False(reader.EMSingleByteNibblesMirroring || reader.EMSingleNibbleBitsMirroring);
+                connector.Disconnect();
+            }
+        }
+
+        [Fact]
+        public void NfcFormatsChosenSurviveATranslationEdit()
+        {
+            using (StandIn standIn = new StandIn("1:RDR7612DT_125kHz_WiegandIn_BLE:3.01.2:12345678:8F"))
+            {
+                SystemConnector connector = standIn.Connect(1);
+                NetworkReader reader = connector.NetworkReaders[0];
+                var chosen = new[]
+                {
+                    ("dualReaderNfcRfid32BitComboBox", NetworkReader.RFID_1356bit_UID_Formats._24_Bits_MSB),
+                    ("dualReaderNfcRfid56BitComboBox", NetworkReader.RFID_1356bit_UID_Formats._40_Bits_MSB),
+                    ("dualReaderNfcTfMobileIdComboBox", NetworkReader.RFID_1356bit_UID_Formats._37_Bits_LSB),
+                };
+                Assert.Equal(DialogResult.OK, Configure(reader, d =>
+                {
+                    foreach (var (name, format) in chosen)
+                        Ui.Get<ComboBox>(d, name).SelectedValue = format;
+                    // Alt+T with the editor's OK reloads the dialog's strings.
+                    Ui.WhenOpen("TranslationEditor", editor => ((Button)editor.Controls.Find("buttonOK", true)[0]).PerformClick());
+                    Ui.Call(d, "buttonOk_KeyDown", d, new KeyEventArgs(Keys.Alt | Keys.T));
+                    PressOk(d);
+                }));
+                Assert.Equal(chosen.Select(c => c.Item2).ToArray(), new[] { reader.RFID_32bitUID_Format, reader.RFID_56bitUID_Format, reader.NFC_TFMobileID_Format });
                 connector.Disconnect();
             }
         }

@@ -1,6 +1,7 @@
 /*
  * The dialogs and controls as a user meets them: settings kept between openings, translations
- * edited with Alt+T, the input control's colours and sounds, and the resources each one loads.
+ * edited with Alt+T, the input control's colours and sounds, the status tile without a reader and
+ * once disposed, and the resources each one loads.
  */
 using System;
 using System.Drawing;
@@ -101,6 +102,22 @@ namespace APS400.Tests
                 Assert.Equal(new[] { input.SoundSetting.OnSound, input.SoundSetting.OffSound, input.SoundSetting.OfflineSound }, sounds);
                 Assert.NotNull(input.BackgroundImage);
             }
+        }
+
+        [Fact]
+        public void StatusTileAsksNoConfigurationWithoutAReaderAndLetsItsReaderGo()
+        {
+            NetworkReader reader = new SystemConnector().NetworkReaders[0];
+            using (NetworkModuleCommunicationStatusControl tile = new NetworkModuleCommunicationStatusControl())
+            {
+                bool requested = false;
+                tile.ConfigureModuleRequested += (s, e) => requested = true;
+                Ui.Call(tile, "labelNetworkModuleHWAddress_Click", tile, EventArgs.Empty);
+                Assert.False(requested);
+                tile.Reader = reader;
+            }
+            foreach (string name in new[] { "Online", "Lost", "Disconnected", "StatusChanged", "ConfigurationRead" })
+                Assert.Null(Ui.Get<EventHandler>(reader, name));
         }
 
         [Fact]
