@@ -22,6 +22,7 @@ namespace APS400.Tests
         public const string Rcm704 = "3:RCM77_NOGBKT_xxxxx:7.04:00C0FFEE:80:01";
 
         readonly Process _process;
+        readonly Thread _reader;
         readonly List<string> _log = new List<string>();
         public readonly int Port;
         public readonly string FilesDir = Path.Combine(Path.GetTempPath(), "aps400-standin-" + Guid.NewGuid().ToString("N"));
@@ -39,8 +40,21 @@ namespace APS400.Tests
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
             });
-            _process.OutputDataReceived += (s, e) => { if (e.Data != null) lock (_log) _log.Add(e.Data); };
-            _process.BeginOutputReadLine();
+            // A thread of its own reads the log, so a busy thread pool cannot hold the lines back;
+            // it ends with the output, which Dispose waits for.
+            StreamReader output = _process.StandardOutput;
+            _reader = new Thread(() =>
+            {
+                try
+                {
+                    string line;
+                    while ((line = output.ReadLine()) != null)
+                        lock (_log) _log.Add(line);
+                }
+                catch (ObjectDisposedException) { }
+                catch (IOException) { }
+            }) { IsBackground = true };
+            _reader.Start();
             if (!WaitFor(() => Log.Any(l => l.StartsWith("listening"))))
                 throw new InvalidOperationException("the stand-in did not start: " + string.Join("\n", Log));
         }
@@ -80,6 +94,7 @@ namespace APS400.Tests
         public void Dispose()
         {
             try { _process.Kill(); } catch (InvalidOperationException) { }
+            _reader.Join(5000);
             _process.Dispose();
             Directory.Delete(FilesDir, true);
         }
