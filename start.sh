@@ -11,4 +11,4 @@ mono stubs/APS400ControllerStandIn/bin/Release/net48/APS400ControllerStandIn.exe
 STANDIN=$!
 trap 'kill $STANDIN' EXIT
 mkdir -p received; sleep 1
-mono 002_APS400NetworkReader/bin/Release/net48/APS400NetworkReader.exe 127.0.0.1 "$PORT"
+mono APS400.NetworkReader/bin/Release/net48/APS400NetworkReader.exe 127.0.0.1 "$PORT"

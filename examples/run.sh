@@ -2,7 +2,7 @@
 # Builds and runs a README example after the README's build command: examples/run.sh connector|controls
 set -eu
 cd "$(dirname "$0")/.."
-LIB=003_TFWinformControls/bin/Release/net48
+LIB=TF.Winform.Controls/bin/Release/net48
 if [ "$1" = connector ]; then
   mono stubs/APS400ControllerStandIn/bin/Release/net48/APS400ControllerStandIn.exe 10002 \
     1:RDR7612DT_125kHz_WiegandIn_BLE:2.84:12345678 > examples/standin.log &

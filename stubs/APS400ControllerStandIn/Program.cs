@@ -1,7 +1,7 @@
 // A stand-in for the APS400 system controller and its readers (a device), not the real thing.
 /*
  * Listens on 127.0.0.1 and answers the frames described in
- * 001_APS400NetTCPConnector/src/TCPConnector.cs as a system controller with the readers named on
+ * APS400.Net.TCPConnector/TCPConnector.cs as a system controller with the readers named on
  * its command line would. Each reader holds 128 configuration bytes (identity bytes 0-7 from the
  * command line, byte 12 = 2 (Wiegand interface: external reader), byte 36 = 1, byte 110 = 0xFF,
  * the rest 0); every reply is computed from that state, and every command received is logged on

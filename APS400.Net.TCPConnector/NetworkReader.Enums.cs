@@ -114,7 +114,7 @@ namespace APS400.Net.TCPConnector
             WGD46 = 0x62,
             WGD82 = 0x63,
             XAC22 = 0x64,
-            // Second names (ModuleConfigurationDlg.4.cs) of the types above.
+            // Second names (ModuleConfigurationDlg.OkAndWiegand.cs) of the types above.
             apex_MDEM = MDEM,
             desko_3_NFC = RS485Concentrator,
             apex_32 = RDR7612Wiegand125kHz,
