@@ -102,7 +102,7 @@ namespace APS400.Tests
         [Fact]
         public void StoredSettingsComeBackUnchangedThroughOk()
         {
-            // Each stored value is loaded under one name of gaps.md B 4-12 and saved under the other.
+            // Each stored value is loaded under one of its two enum names (an alias pair) and saved under the other.
             var wiegand = new[]
             {
                 NetworkReader.WiegandInterfaceSettings.PIN_WithCheck, NetworkReader.WiegandInterfaceSettings.SS_26,
