@@ -36,7 +36,7 @@ namespace APS400.Net.TCPConnector
                 _connector.RegisterNetworkReadersResponses = true;
                 // The second byte counts the bytes after the third one. Here only the 5 follows
                 // the 249, so the count is 1.
-                _connector.SendCommandToReader(new byte[] { (byte)_hwAddress, 1, 249, 5 });
+                _connector.SendCommandToReader(new byte[] { _hwAddress, 1, 249, 5 });
             }
         }
 
@@ -64,8 +64,8 @@ namespace APS400.Net.TCPConnector
         /// </summary>
         bool ConfigurationByteIsValidForFirmwareVersion(byte address)
         {
-            if (address < (byte)32)
-                return _configDefined_03_00[(int)address];
+            if (address < 32)
+                return _configDefined_03_00[address];
             else if (address == 33)
                 return ((_firmwareVersionMajor >= 2) && (_firmwareVersionMinor >= 0x52));
             else if (address >= 34 && address <= 35)
@@ -73,9 +73,9 @@ namespace APS400.Net.TCPConnector
             else if (address == 36)
                 return ((_firmwareVersionMajor >= 2) && (_firmwareVersionMinor >= 0x54));
             else if (_firmwareVersionMajor == 3 && _firmwareVersionMinor == 0)
-                return _configDefined_03_00[(int)address];
+                return _configDefined_03_00[address];
             else if (_firmwareVersionMajor >= 3)
-                return _configDefined_03_01[(int)address];
+                return _configDefined_03_01[address];
             else
                 return false;
         }
@@ -88,13 +88,13 @@ namespace APS400.Net.TCPConnector
             // All three gates must pass: direct communication is on, the byte is marked public,
             // and the firmware accepts it. A byte that fails any of them is skipped silently, and
             // its cached value never reaches the reader.
-            if (_directCommunicationEnabled && _configPublic[(int)address] && ConfigurationByteIsValidForFirmwareVersion(address))
+            if (_directCommunicationEnabled && _configPublic[address] && ConfigurationByteIsValidForFirmwareVersion(address))
             {
                 _connector.RegisterNetworkReadersResponses = true;
                 // Three bytes follow the 249: the command, the address and the cached value.
-                _connector.SendCommandToReader(new byte[] { (byte)_hwAddress, 3, 249, 1, 
-                                                            (byte)address, (byte) _configBytes[(int)address] });
-                Debug.WriteLine(string.Format("Write ConfigByte[{0}] = {1}", address.ToString(), _configBytes[(int)address].ToString("X2")));
+                _connector.SendCommandToReader(new byte[] { _hwAddress, 3, 249, 1, 
+                                                            address, _configBytes[address] });
+                Debug.WriteLine(string.Format("Write ConfigByte[{0}] = {1}", address.ToString(), _configBytes[address].ToString("X2")));
             }
         }
         /// <summary>
@@ -142,8 +142,8 @@ namespace APS400.Net.TCPConnector
             message[1] = (byte)(Encoding.UTF8.GetByteCount(text) + 3);
             message[2] = 2;
             message[3] = 4;
-            message[4] = (byte)(x);
-            message[5] = (byte)(y);
+            message[4] = x;
+            message[5] = y;
             Encoding.UTF8.GetBytes(text).CopyTo(message, 6);
             _connector.SendCommandToReader(message);
         }
@@ -155,7 +155,7 @@ namespace APS400.Net.TCPConnector
         {
             // The delay is sent low byte first. For example, 1500 ms is 0x05DC and goes out as
             // 0xDC, then 0x05.
-            _connector.SendCommandToReader(new byte[] { (byte)_hwAddress, 3, 2, 5, (byte)(delay & 0xFF), (byte)((delay >> 8) & 0xFF) });
+            _connector.SendCommandToReader(new byte[] { _hwAddress, 3, 2, 5, (byte)(delay & 0xFF), (byte)((delay >> 8) & 0xFF) });
         }
         /// <summary>
         /// Do the reader beep.
@@ -164,7 +164,7 @@ namespace APS400.Net.TCPConnector
         public void DoBeep(BeepTypes beepType)
         {
             // The cast keeps only the low byte of the beep type's underlying value.
-            _connector.SendCommandToReader(new byte[] { (byte)_hwAddress, 2, 2, 8, (byte)beepType });
+            _connector.SendCommandToReader(new byte[] { _hwAddress, 2, 2, 8, (byte)beepType });
         }
 
         /// <summary>
@@ -219,20 +219,20 @@ namespace APS400.Net.TCPConnector
             {
                 if ((data.Length > 5) && (data[2] == _hwAddress))
                 {
-                    if (data[5] == (byte)1)
+                    if (data[5] == 1)
                     {
                     }
-                    else if (data[5] == (byte)0xAA)
+                    else if (data[5] == 0xAA)
                     {
                     }
-                    else if (data[5] == (byte)2)
+                    else if (data[5] == 2)
                     {
                         if (LicenseUpgradeRejected != null)
                         {
                             LicenseUpgradeRejected(this, EventArgs.Empty);
                         }
                     }
-                    else if (data[5] == (byte)3)
+                    else if (data[5] == 3)
                     {
                         // A version reply must carry bytes 6 and 7. Without them nothing happens,
                         // not even the event.
@@ -280,17 +280,17 @@ namespace APS400.Net.TCPConnector
                             }
                         }
                     }
-                    else if (data[5] == (byte)4)
+                    else if (data[5] == 4)
                     {
                         // For a single-byte reply, byte 6 is the address and byte 7 the value;
                         // out-of-range addresses are dropped. No event is raised, so these bytes
                         // may arrive after ConfigurationRead has already fired.
-                        if (data.Length > 7 && (int)data[6] < _configBytes.Length)
+                        if (data.Length > 7 && data[6] < _configBytes.Length)
                         {
-                            _configBytes[(int)data[6]] = (byte)data[7];
+                            _configBytes[data[6]] = data[7];
                         }
                     }
-                    else if (data[5] == (byte)5)
+                    else if (data[5] == 5)
                     {
                         // A length above 37 guarantees payload bytes 6–37, exactly 32 values. A
                         // shorter reply is ignored, raises no event and requests no further block.
@@ -298,7 +298,7 @@ namespace APS400.Net.TCPConnector
                         {
                             for (int i = 0; i < 32; i++)
                             {
-                                _configBytes[i] = (byte)data[i + 6];
+                                _configBytes[i] = data[i + 6];
                                 Debug.WriteLine(string.Format("#{0}: Read ConfigByte[{1}] = {2}", HWAddress.ToString("00"), i, data[i + 6]));
                             }
 
@@ -316,7 +316,7 @@ namespace APS400.Net.TCPConnector
                             }
                         }
                     }
-                    else if (data[5] == (byte)6)
+                    else if (data[5] == 6)
                     {
                         // The second block fills indexes 32–63 and requests the third block
                         // whatever the firmware version.
@@ -324,26 +324,26 @@ namespace APS400.Net.TCPConnector
                         {
                             for (int i = 0; i < 32; i++)
                             {
-                                _configBytes[i + 32] = (byte)data[i + 6];
+                                _configBytes[i + 32] = data[i + 6];
                                 Debug.WriteLine(string.Format("#{0}: Read ConfigByte[{1}] = {2}", HWAddress.ToString("00"), i + 32, data[i + 6]));
                             }
                             ReadConfigBytes64To95();
                         }
                     }
-                    else if (data[5] == (byte)7)
+                    else if (data[5] == 7)
                     {
                         // The third block fills indexes 64–95 and requests the last block.
                         if (data.Length > 37)
                         {
                             for (int i = 0; i < 32; i++)
                             {
-                                _configBytes[i + 64] = (byte)data[i + 6];
+                                _configBytes[i + 64] = data[i + 6];
                                 Debug.WriteLine(string.Format("#{0}: Read ConfigByte[{1}] = {2}", HWAddress.ToString("00"), i + 64, data[i + 6]));
                             }
                             ReadConfigBytes96To127();
                         }
                     }
-                    else if (data[5] == (byte)8)
+                    else if (data[5] == 8)
                     {
                         // The last block fills indexes 96–127, so the cache must hold at least 128
                         // entries. For firmware 3 and above, this is the only place
@@ -352,7 +352,7 @@ namespace APS400.Net.TCPConnector
                         {
                             for (int i = 0; i < 32; i++)
                             {
-                                _configBytes[i + 96] = (byte)data[i + 6];
+                                _configBytes[i + 96] = data[i + 6];
                                 Debug.WriteLine(string.Format("#{0}: Read ConfigByte[{1}] = {2}", HWAddress.ToString("00"), i + 96, data[i + 6]));
                             }
                             if (ConfigurationRead != null)
@@ -361,7 +361,7 @@ namespace APS400.Net.TCPConnector
                             }
                         }
                     }
-                    else if (data[5] == (byte)250)
+                    else if (data[5] == 250)
                     {
                         Debug.WriteLine(string.Format("Reader{0}: file transfer", _hwAddress.ToString("00")));
 
@@ -374,7 +374,7 @@ namespace APS400.Net.TCPConnector
                         // A file-transfer reply reports status only when byte 6 is 2. A zero in
                         // byte 7 reports progress, and any other value raises FileTransferFailed.
                         // Other sub-kinds are only logged.
-                        if ((data.Length > 7) && (data[6] == (byte)2))
+                        if ((data.Length > 7) && (data[6] == 2))
                         {
                             if (data[7] == 0)
                             {
@@ -563,11 +563,11 @@ namespace APS400.Net.TCPConnector
             {
                 if (value)
                 {
-                    _configBytes[29] |= (byte)0x01;
+                    _configBytes[29] |= 0x01;
                 }
                 else
                 {
-                    _configBytes[29] &= (byte)0xFE;
+                    _configBytes[29] &= 0xFE;
                 }
             }
         }
@@ -582,11 +582,11 @@ namespace APS400.Net.TCPConnector
             {
                 if (value)
                 {
-                    _configBytes[29] |= (byte)0x02;
+                    _configBytes[29] |= 0x02;
                 }
                 else
                 {
-                    _configBytes[29] &= (byte)0xFD;
+                    _configBytes[29] &= 0xFD;
                 }
             }
         }
@@ -604,7 +604,7 @@ namespace APS400.Net.TCPConnector
                 }
                 else
                 {
-                    _configBytes[29] &= (byte)0xFB;
+                    _configBytes[29] &= 0xFB;
                 }
             }
         }
@@ -917,7 +917,7 @@ namespace APS400.Net.TCPConnector
         {
             for (byte i = 0x20; i < 0x7F; i++)
             {
-                _configBytes[i] = (byte)i;
+                _configBytes[i] = i;
                 WriteConfigByte(i);
             }
         }
