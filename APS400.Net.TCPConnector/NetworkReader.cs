@@ -365,12 +365,6 @@ namespace APS400.Net.TCPConnector
                     {
                         Debug.WriteLine(string.Format("Reader{0}: file transfer", _hwAddress.ToString("00")));
 
-                        string messageData = string.Empty;
-                        for (int i = 0; i < data.Length; i++)
-                        {
-                            messageData += (data[i].ToString("X2"));
-                        }
-
                         // A file-transfer reply reports status only when byte 6 is 2. A zero in
                         // byte 7 reports progress, and any other value raises FileTransferFailed.
                         // Other sub-kinds are only logged.
