@@ -745,14 +745,7 @@ namespace APS400.Net.TCPConnector
         /// </summary>
         public bool IsBox()
         {
-            try
-            {
-                return IsBox(this.HardwareSubType, this.FirmwareVersion);
-            }
-            catch
-            {
-                throw;
-            }
+            return IsBox(this.HardwareSubType, this.FirmwareVersion);
         }
 
         public bool EntryReaderConfigurationAvailable
@@ -880,25 +873,16 @@ namespace APS400.Net.TCPConnector
         /// </summary>
         public static HardwareSubTypes[] GetHardwareSubTypes(HardwareTypes hardwareType)
         {
-            HardwareSubTypes[]  result;
-            try
+            HardwareSubTypes[] values = (HardwareSubTypes[])Enum.GetValues(typeof(HardwareSubTypes));
+            List<HardwareSubTypes> l = new List<HardwareSubTypes>();
+            foreach (HardwareSubTypes item in values)
             {
-                HardwareSubTypes[] values = (HardwareSubTypes[])Enum.GetValues(typeof(HardwareSubTypes));
-                List<HardwareSubTypes> l = new List<HardwareSubTypes>();
-                foreach (HardwareSubTypes item in values)
+                if ((((int)item >> 8) & 0xFF) == (int)hardwareType)
                 {
-                    if ((((int)item >> 8) & 0xFF) == (int)hardwareType)
-                    {
-                        l.Add(item);
-                    }
+                    l.Add(item);
                 }
-                result = l.ToArray();
             }
-            catch
-            {
-                throw;
-            }
-            return result;
+            return l.ToArray();
         }
 
         /// <summary>
