@@ -871,15 +871,15 @@ namespace APS400.Net.TCPConnector
         public static HardwareSubTypes[] GetHardwareSubTypes(HardwareTypes hardwareType)
         {
             HardwareSubTypes[] values = (HardwareSubTypes[])Enum.GetValues(typeof(HardwareSubTypes));
-            List<HardwareSubTypes> l = new List<HardwareSubTypes>();
+            List<HardwareSubTypes> subTypes = new List<HardwareSubTypes>();
             foreach (HardwareSubTypes item in values)
             {
                 if ((((int)item >> 8) & 0xFF) == (int)hardwareType)
                 {
-                    l.Add(item);
+                    subTypes.Add(item);
                 }
             }
-            return l.ToArray();
+            return subTypes.ToArray();
         }
 
         /// <summary>
