@@ -9,8 +9,6 @@
  */
 namespace APS400.Net.TCPConnector
 {
-    using System.Net.Sockets;
-
     public partial class NetworkReader
     {
         /// <summary>

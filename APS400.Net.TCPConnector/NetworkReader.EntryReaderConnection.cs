@@ -7,7 +7,6 @@
  * only its two arguments and keeps no state, so calls need no particular order and do not affect
  * one another.
  */
-using System.Net.Sockets;
 
 
 namespace APS400.Net.TCPConnector

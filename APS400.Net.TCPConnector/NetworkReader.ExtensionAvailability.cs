@@ -9,8 +9,6 @@
  * unlisted answers false.
  */
 using System;
-using System.IO.Ports;
-using System.Net.Sockets;
 
 
 namespace APS400.Net.TCPConnector
