@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
-using TF.Winform.Utils;
-using TF.Winform.Configuration;
-using TF.Winform.Controls;
 using TF.Winform.Translations;
 using System.Windows.Forms;
-using APS400.Net.TCPConnector;
 
 namespace APS400.NetworkReader
 {

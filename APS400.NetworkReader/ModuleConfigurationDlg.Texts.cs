@@ -1,6 +1,3 @@
-using System.Windows;
-using System.Windows.Forms;
-using TF.Winform.Utils;
 using TF.Winform.Translations;
 
 namespace APS400.NetworkReader

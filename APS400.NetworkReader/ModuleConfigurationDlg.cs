@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using TF.Winform.Configuration;
 using TF.Winform.Translations;
 
 namespace APS400.NetworkReader
