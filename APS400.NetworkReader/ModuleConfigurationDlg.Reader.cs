@@ -95,7 +95,7 @@ namespace APS400.NetworkReader
 	                // True when the stored interface setting produces no Wiegand output:
 	                // pass-through, PIN with check, or off. The operating-mode group then shows
 	                // standard mode rather than Wiegand mode.
-	                var is125kHz = (
+	                var isStandardMode = (
 	                    value.WiegandInterfaceSetting == NetworkReader.WiegandInterfaceSettings.ISOPassThrough
 	                    || value.WiegandInterfaceSetting == NetworkReader.WiegandInterfaceSettings.PIN_WithCheck
 	                    || value.WiegandInterfaceSetting == NetworkReader.WiegandInterfaceSettings.Off
@@ -443,7 +443,7 @@ namespace APS400.NetworkReader
 	                        dualReaderTabControl.Enabled = true;
 
 	                        standardModeRadioButton.Enabled = true;
-	                        standardModeRadioButton.Checked = is125kHz;
+	                        standardModeRadioButton.Checked = isStandardMode;
  	                        emergencyModeCheckBox.Enabled = true;
 	                        emergencyModeCheckBox.Checked = value.EmergencyModeEnabled;
 
@@ -470,13 +470,13 @@ namespace APS400.NetworkReader
 	                        // Wiegand mode is checked whenever the interface setting is an output
 	                        // format, even where the radio button is disabled because the hardware
 	                        // cannot output Wiegand.
-	                        wiegandModeRadioButton.Checked = !is125kHz;
-	                        panel1.Enabled = !is125kHz;
+	                        wiegandModeRadioButton.Checked = !isStandardMode;
+	                        panel1.Enabled = !isStandardMode;
 	                        // Which output formats can be chosen depends on the reader technology.
 	                        // For a 125 kHz reader: 26, 32 and 42 bits, plus 44 bits only on MDEM.
 	                        // For 13.56 MHz: 26, 32 and 56 bits. The RS485 concentrator offers 26
 	                        // and 32 bits. Types matching none of these get every format disabled.
-	                        if (!is125kHz)
+	                        if (!isStandardMode)
 	                        {
 	                            if (_is125kHzReader)
 	                            {
