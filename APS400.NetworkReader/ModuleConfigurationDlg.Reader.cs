@@ -703,20 +703,20 @@ namespace APS400.NetworkReader
 	                                }
 	                            }
 
-	                            foreach (KeyValuePair<NetworkReader.RFID_1356bit_UID_Formats, string> pair2 in (this.dualReaderNfcRfid56BitComboBox.DataSource as BindingSource).List)
+	                            foreach (KeyValuePair<NetworkReader.RFID_1356bit_UID_Formats, string> pair in (this.dualReaderNfcRfid56BitComboBox.DataSource as BindingSource).List)
 	                            {
-	                                if (pair2.Key == value.RFID_56bitUID_Format)
+	                                if (pair.Key == value.RFID_56bitUID_Format)
 	                                {
-	                                    this.dualReaderNfcRfid56BitComboBox.SelectedItem = pair2;
+	                                    this.dualReaderNfcRfid56BitComboBox.SelectedItem = pair;
 	                                    break;
 	                                }
 	                            }
 
-	                            foreach (KeyValuePair<NetworkReader.RFID_1356bit_UID_Formats, string> pair3 in (this.dualReaderNfcTfMobileIdComboBox.DataSource as BindingSource).List)
+	                            foreach (KeyValuePair<NetworkReader.RFID_1356bit_UID_Formats, string> pair in (this.dualReaderNfcTfMobileIdComboBox.DataSource as BindingSource).List)
 	                            {
-	                                if (pair3.Key == value.NFC_TFMobileID_Format)
+	                                if (pair.Key == value.NFC_TFMobileID_Format)
 	                                {
-	                                    this.dualReaderNfcTfMobileIdComboBox.SelectedItem = pair3;
+	                                    this.dualReaderNfcTfMobileIdComboBox.SelectedItem = pair;
 	                                    break;
 	                                }
 	                            }
