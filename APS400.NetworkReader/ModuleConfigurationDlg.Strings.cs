@@ -4,7 +4,6 @@ using System.Collections.Specialized;
 using System.Windows.Forms;
 using TF.Winform.Translations;
 using TF.Winform.Utils;
-using APS400.Net.TCPConnector;
 
 namespace APS400.NetworkReader
 {
