@@ -138,9 +138,9 @@ namespace APS400.NetworkReader
 
 			//RFID Reader
 
-			object dualReaderNfcStoreRfid32BitComboBoxSelectedItem = dualReaderNfcRfid32BitComboBox.SelectedValue;
-			object dualReaderNfcStoreRfid56BitComboBoxSelectedItem = dualReaderNfcRfid56BitComboBox.SelectedValue;
-			object dualReaderNfcStoreTFMobileIdBoxSelectedItem = dualReaderNfcTfMobileIdComboBox.SelectedValue;
+			object dualReaderNfcStoreRfid32BitComboBoxSelectedValue = dualReaderNfcRfid32BitComboBox.SelectedValue;
+			object dualReaderNfcStoreRfid56BitComboBoxSelectedValue = dualReaderNfcRfid56BitComboBox.SelectedValue;
+			object dualReaderNfcStoreTFMobileIdComboBoxSelectedValue = dualReaderNfcTfMobileIdComboBox.SelectedValue;
 
 			Dictionary<NetworkReader.RFID_1356bit_UID_Formats, string> dualReaderNfcRfidDataSource = new Dictionary<NetworkReader.RFID_1356bit_UID_Formats, string>();
 			Dictionary<NetworkReader.RFID_1356bit_UID_Formats, string> dualReaderNfcRfidDataSource56Bit = new Dictionary<NetworkReader.RFID_1356bit_UID_Formats, string>();
@@ -200,11 +200,11 @@ namespace APS400.NetworkReader
 			dualReaderNfcRfid32BitComboBox.DataSource = new BindingSource(dualReaderNfcRfidDataSource, null);
 			dualReaderNfcRfid32BitComboBox.ValueMember = "Key";
 			dualReaderNfcRfid32BitComboBox.DisplayMember = "Value";
-			if (dualReaderNfcStoreRfid32BitComboBoxSelectedItem is NetworkReader.RFID_1356bit_UID_Formats)
+			if (dualReaderNfcStoreRfid32BitComboBoxSelectedValue is NetworkReader.RFID_1356bit_UID_Formats)
 			{
 				foreach (object item in dualReaderNfcRfid32BitComboBox.Items)
 				{
-					if (((KeyValuePair<NetworkReader.RFID_1356bit_UID_Formats, string>)item).Key == ((NetworkReader.RFID_1356bit_UID_Formats)dualReaderNfcStoreRfid32BitComboBoxSelectedItem))
+					if (((KeyValuePair<NetworkReader.RFID_1356bit_UID_Formats, string>)item).Key == ((NetworkReader.RFID_1356bit_UID_Formats)dualReaderNfcStoreRfid32BitComboBoxSelectedValue))
 					{
 						dualReaderNfcRfid32BitComboBox.SelectedItem = item;
 					}
@@ -224,11 +224,11 @@ namespace APS400.NetworkReader
 			dualReaderNfcRfid56BitComboBox.DataSource = new BindingSource(dualReaderNfcRfidDataSource56Bit, null);
 			dualReaderNfcRfid56BitComboBox.ValueMember = "Key";
 			dualReaderNfcRfid56BitComboBox.DisplayMember = "Value";
-			if (dualReaderNfcStoreRfid56BitComboBoxSelectedItem is NetworkReader.RFID_1356bit_UID_Formats)
+			if (dualReaderNfcStoreRfid56BitComboBoxSelectedValue is NetworkReader.RFID_1356bit_UID_Formats)
 			{
 				foreach (object item in dualReaderNfcRfid56BitComboBox.Items)
 				{
-					if (((KeyValuePair<NetworkReader.RFID_1356bit_UID_Formats, string>)item).Key == ((NetworkReader.RFID_1356bit_UID_Formats)dualReaderNfcStoreRfid56BitComboBoxSelectedItem))
+					if (((KeyValuePair<NetworkReader.RFID_1356bit_UID_Formats, string>)item).Key == ((NetworkReader.RFID_1356bit_UID_Formats)dualReaderNfcStoreRfid56BitComboBoxSelectedValue))
 					{
 						dualReaderNfcRfid56BitComboBox.SelectedItem = item;
 					}
@@ -248,11 +248,11 @@ namespace APS400.NetworkReader
 			dualReaderNfcTfMobileIdComboBox.DataSource = new BindingSource(dualReaderNfcRfidDataSourceTFMobile, null);
 			dualReaderNfcTfMobileIdComboBox.ValueMember = "Key";
 			dualReaderNfcTfMobileIdComboBox.DisplayMember = "Value";
-			if (dualReaderNfcStoreTFMobileIdBoxSelectedItem is NetworkReader.RFID_1356bit_UID_Formats)
+			if (dualReaderNfcStoreTFMobileIdComboBoxSelectedValue is NetworkReader.RFID_1356bit_UID_Formats)
 			{
 				foreach (object item in dualReaderNfcTfMobileIdComboBox.Items)
 				{
-					if (((KeyValuePair<NetworkReader.RFID_1356bit_UID_Formats, string>)item).Key == ((NetworkReader.RFID_1356bit_UID_Formats)dualReaderNfcStoreTFMobileIdBoxSelectedItem))
+					if (((KeyValuePair<NetworkReader.RFID_1356bit_UID_Formats, string>)item).Key == ((NetworkReader.RFID_1356bit_UID_Formats)dualReaderNfcStoreTFMobileIdComboBoxSelectedValue))
 					{
 						dualReaderNfcTfMobileIdComboBox.SelectedItem = item;
 					}
@@ -282,14 +282,14 @@ namespace APS400.NetworkReader
 				Set30Defaults();
 			}
 
-			int customAccessIndex = comboBoxEmergencyModeSetting.SelectedIndex;
+			int savedIndex = comboBoxEmergencyModeSetting.SelectedIndex;
 			comboBoxEmergencyModeSetting.Items.Clear();
 			comboBoxEmergencyModeSetting.Items.Add(rsOutput1);
 			comboBoxEmergencyModeSetting.Items.Add(rsOutput2);
 			comboBoxEmergencyModeSetting.Items.Add(rsOutput1AndOutput2);
-			comboBoxEmergencyModeSetting.SelectedIndex = customAccessIndex;
+			comboBoxEmergencyModeSetting.SelectedIndex = savedIndex;
 
-			customAccessIndex = comboBoxOutput1BlankingFilter.SelectedIndex;
+			savedIndex = comboBoxOutput1BlankingFilter.SelectedIndex;
 			comboBoxOutput1BlankingFilter.Items.Clear();
 			comboBoxOutput1BlankingFilter.Items.Add(rsBlankingFilterOff);
 			comboBoxOutput1BlankingFilter.Items.Add(rsBlankingFilterShort);
@@ -298,32 +298,32 @@ namespace APS400.NetworkReader
 			comboBoxOutput1BlankingFilter.Items.Add(rsBlankingFilterExtraLong);
 			// A saved index outside the new list, including -1 when nothing was selected, falls
 			// back to the first entry, "off".
-			if (customAccessIndex > -1 && customAccessIndex < comboBoxOutput1BlankingFilter.Items.Count)
+			if (savedIndex > -1 && savedIndex < comboBoxOutput1BlankingFilter.Items.Count)
 			{
-				comboBoxOutput1BlankingFilter.SelectedIndex = customAccessIndex;
+				comboBoxOutput1BlankingFilter.SelectedIndex = savedIndex;
 			}
 			else
 			{
 				comboBoxOutput1BlankingFilter.SelectedIndex = 0;
 			}
 
-			customAccessIndex = comboBoxOutput2BlankingFilter.SelectedIndex;
+			savedIndex = comboBoxOutput2BlankingFilter.SelectedIndex;
 			comboBoxOutput2BlankingFilter.Items.Clear();
 			comboBoxOutput2BlankingFilter.Items.Add(rsBlankingFilterOff);
 			comboBoxOutput2BlankingFilter.Items.Add(rsBlankingFilterShort);
 			comboBoxOutput2BlankingFilter.Items.Add(rsBlankingFilterMedium);
 			comboBoxOutput2BlankingFilter.Items.Add(rsBlankingFilterLong);
 			comboBoxOutput2BlankingFilter.Items.Add(rsBlankingFilterExtraLong);
-			if (customAccessIndex > -1 && customAccessIndex < comboBoxOutput2BlankingFilter.Items.Count)
+			if (savedIndex > -1 && savedIndex < comboBoxOutput2BlankingFilter.Items.Count)
 			{
-				comboBoxOutput2BlankingFilter.SelectedIndex = customAccessIndex;
+				comboBoxOutput2BlankingFilter.SelectedIndex = savedIndex;
 			}
 			else
 			{
 				comboBoxOutput2BlankingFilter.SelectedIndex = 0;
 			}
 
-			customAccessIndex = comboBoxAlsSensitivity.SelectedIndex;
+			savedIndex = comboBoxAlsSensitivity.SelectedIndex;
 			comboBoxAlsSensitivity.Items.Clear();
 			comboBoxAlsSensitivity.Items.Add(rsAlsOff);
 			comboBoxAlsSensitivity.Items.Add(rsAlsLow);
@@ -331,16 +331,16 @@ namespace APS400.NetworkReader
 			comboBoxAlsSensitivity.Items.Add(rsAlsHigh);
 			// The same fallback applies: an index that is missing or out of range selects "off",
 			// which is entry 0.
-			if (customAccessIndex > -1 && customAccessIndex < comboBoxAlsSensitivity.Items.Count)
+			if (savedIndex > -1 && savedIndex < comboBoxAlsSensitivity.Items.Count)
 			{
-				comboBoxAlsSensitivity.SelectedIndex = customAccessIndex;
+				comboBoxAlsSensitivity.SelectedIndex = savedIndex;
 			}
 			else
 			{
 				comboBoxAlsSensitivity.SelectedIndex = 0;
 			}
 
-			customAccessIndex = comboBoxPwsIdleTime.SelectedIndex;
+			savedIndex = comboBoxPwsIdleTime.SelectedIndex;
 			comboBoxPwsIdleTime.Items.Clear();
 			comboBoxPwsIdleTime.Items.Add(rsPowersaveOff);
 			comboBoxPwsIdleTime.Items.Add(rsPowersaveAfter05seconds);
@@ -352,9 +352,9 @@ namespace APS400.NetworkReader
 			comboBoxPwsIdleTime.Items.Add(rsPowersaveAfter01hour);
 			// Eight entries, from "off" to one hour. An index that is missing or out of range
 			// falls back to "off".
-			if (customAccessIndex > -1 && customAccessIndex < comboBoxPwsIdleTime.Items.Count)
+			if (savedIndex > -1 && savedIndex < comboBoxPwsIdleTime.Items.Count)
 			{
-				comboBoxPwsIdleTime.SelectedIndex = customAccessIndex;
+				comboBoxPwsIdleTime.SelectedIndex = savedIndex;
 			}
 			else
 			{
