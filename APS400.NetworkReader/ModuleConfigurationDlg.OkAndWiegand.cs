@@ -406,11 +406,9 @@ namespace APS400.NetworkReader
                 {
                     // When the group box is disabled, only the gray text is drawn, with no
                     // background or focus rectangle.
-                    Pen pen = new Pen(SystemColors.InactiveCaptionText);
                     Brush brush = new SolidBrush(SystemColors.GrayText);
                     e.Graphics.DrawString(wiegandOperatingModeComboBox.Items[e.Index].ToString(), e.Font, brush, e.Bounds.X, e.Bounds.Y);
                     brush.Dispose();
-                    pen.Dispose();
                 }
             }
         }
