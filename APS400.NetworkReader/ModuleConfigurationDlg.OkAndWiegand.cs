@@ -365,23 +365,23 @@ namespace APS400.NetworkReader
                     bool output1IsWiegandInput = _isWiegandInputAble == true && _isWiegandInterface == false;
                     bool output2IsWiegandInput = _isWiegandInputAble == true && _isWiegandInterface == false;
                     bool outputsAreWiegandInput = (_isWiegandInterface == true) || (_reader.HardwareType == NetworkReader.HardwareTypes.apex_MDEM);
-                    bool selected = false;
+                    bool supported = false;
                     if ((e.Index == 0) && (output1IsWiegandInput == true))
                     {
-                        selected = true;
+                        supported = true;
                     }
 
                     if ((e.Index == 1) && (output2IsWiegandInput == true))
                     {
-                        selected = true;
+                        supported = true;
                     }
 
                     if ((e.Index == 2) && (outputsAreWiegandInput == true))
                     {
-                        selected = true;
+                        supported = true;
                     }
 
-                    if (selected == false)
+                    if (supported == false)
                     {
                         Pen pen = new Pen(SystemColors.GrayText);
                         Brush brush = pen.Brush;
