@@ -155,7 +155,7 @@ namespace APS400.NetworkReader
       this.AcceptButton = this.buttonOK;
       this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
-      this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(228)))), ((int)(((byte)(242)))));
+      this.BackColor = System.Drawing.Color.FromArgb(215, 228, 242);
       this.CancelButton = this.buttonCancel;
       this.ClientSize = new System.Drawing.Size(315, 208);
       this.Controls.Add(this.buttonHelp);
