@@ -69,7 +69,7 @@ namespace TF.Winform.Controls
       {
         // Replacing the settings does not recolour the control. New colours appear only on the
         // next Status assignment.
-        if ((object)_colorSetting != (object)value)
+        if (_colorSetting != value)
         {
           _colorSetting = value;
         }
