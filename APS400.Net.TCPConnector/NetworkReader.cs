@@ -160,7 +160,7 @@ namespace APS400.Net.TCPConnector
         /// <param name="beepType">Type of beep</param>
         public void DoBeep(BeepTypes beepType)
         {
-            // The cast keeps only the low byte of the beep type's underlying value.
+            // The beep type goes out as its one-byte value.
             _connector.SendCommandToReader(new byte[] { _hwAddress, 2, 2, 8, (byte)beepType });
         }
 

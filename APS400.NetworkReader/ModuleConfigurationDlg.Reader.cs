@@ -85,7 +85,7 @@ namespace APS400.NetworkReader
 
 
 	                // The dual-active reader types listed here have a fixed operating mode, so the
-	                // group is disabled for them at line 154.
+	                // group is disabled for them further down.
 	                var isOperatingModeSelectable = !(
 	                    (value.HardwareType == NetworkReader.HardwareTypes.RDRDualActiveLargeReader)
 	                    || (value.HardwareType == NetworkReader.HardwareTypes.RDRDualActiveReaderCable_Remote)
@@ -447,7 +447,7 @@ namespace APS400.NetworkReader
  	                        emergencyModeCheckBox.Enabled = true;
 	                        emergencyModeCheckBox.Checked = value.EmergencyModeEnabled;
 
-	                        // This overrides the value set at line 230 for this group. The types
+	                        // This overrides the value set above for this group. The types
 	                        // dropped from that list end up with Output1 disabled here.
 	                        checkBoxInvertOutput1.Enabled =
 	                            (value.HardwareType == NetworkReader.HardwareTypes.RDR7612DT_iClass)
